@@ -1,0 +1,1 @@
+printf 'Front\n3\n' | dotnet run | grep 'Front 3$'
